@@ -1,0 +1,33 @@
+using System;
+
+namespace WelriRen.Model
+{
+    public class ButtonTypeAttribute : Attribute
+    {
+        public string Type { get; }
+
+        public ButtonTypeAttribute(string Type) => this.Type = Type;
+    }
+
+    public class CategoryTypeAttribute : Attribute
+    {
+        public string Type { get; }
+
+        public CategoryTypeAttribute(string Type) => this.Type = Type;
+    }
+
+    public class SystemTaskAttributeAttribute : Attribute
+    {
+        public SystemTaskAttributeAttribute() : base()
+        {
+
+        }
+    }
+
+    public class CssClassAttribute : Attribute
+    {
+        public string Class { get; }
+
+        public CssClassAttribute(string @class) => this.Class = @class;
+    }
+}

@@ -1,0 +1,18 @@
+namespace WelriRen.Model
+{
+    /// <summary>
+    /// Defines the status of an icon set
+    /// </summary>
+    public enum IconLibraryIconDefinitionStatus
+    {
+        /// <summary>
+        /// Unknown status, can be set to another status
+        /// </summary>
+        None = 0,
+
+        /// <summary>
+        /// Deleted status - no further operations on icon set
+        /// </summary>
+        Deleted = 99
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace WelriRen.Model
+{
+    public class RequiresAdmin : Attribute
+    {
+    }
+}

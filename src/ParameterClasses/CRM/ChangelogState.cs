@@ -1,0 +1,9 @@
+using System;
+
+namespace WelriRen.ParameterClasses.CRM
+{
+    public class ChangelogState : IGetParameter
+    {
+        public Guid? SelectedChangelog { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace WelriRen.ParameterClasses.CRM
+{
+    public class WorkingHoursState : IGetParameter
+    {
+        public Guid? SelectedHour { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WelriRen.ParameterClasses.CustomerCockpit
+{
+    public class CustomerCockpitFilter : IGetParameter
+    {
+        public bool? HideFinished { get; set; }
+    }
+}

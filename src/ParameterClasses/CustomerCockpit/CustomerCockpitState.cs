@@ -1,0 +1,9 @@
+using System;
+
+namespace WelriRen.ParameterClasses.CustomerCockpit
+{
+    public class CustomerCockpitState : IGetParameter
+    {
+        public Guid? CustomerID { get; set; }
+    }
+}

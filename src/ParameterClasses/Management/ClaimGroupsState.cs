@@ -1,0 +1,9 @@
+using System;
+
+namespace WelriRen.ParameterClasses.Management
+{
+    public class ClaimGroupsState : IGetParameter
+    {
+        public Guid? SelectedClaimGroup { get; set; }
+    }
+}

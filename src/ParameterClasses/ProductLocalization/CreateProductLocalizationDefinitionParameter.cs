@@ -1,0 +1,8 @@
+namespace WelriRen.ParameterClasses.ProductLocalization
+{
+    public class CreateProductLocalizationDefinitionParameter
+    {
+        public string TermId { get; set; }
+        public bool Translate { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace WelriRen.ParameterClasses.ProductLocalization
+{
+    public class LocalizationState : StateBase, IGetParameter
+    {
+        public Guid? SelectedDefinitionID { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace WelriRen.ParameterClasses.ProductLocalization
+{
+    public class ProductLocalizationFilter : IGetParameter
+    {
+        public Guid SelectedDefinition { get; set; }
+    }
+}
