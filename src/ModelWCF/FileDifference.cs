@@ -1,5 +1,4 @@
 using WelriRen.Model;
-using WelriRen.ModelWCF.Common;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

@@ -1,5 +1,4 @@
 using WelriRen.Model;
-using WelriRen.ModelWCF.Common;
 using System;
 using System.Diagnostics;
 using System.IO;

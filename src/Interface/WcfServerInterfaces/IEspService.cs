@@ -1,11 +1,13 @@
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using WelriRen.Model;
-using WelriRen.ModelWCF.ParameterClasses;
 using WelriRen.ModelWCF;
 
 namespace WelriRen.Interface.WcfServerInterfaces
 {
+    // Inside the namespace, so its script-edit parameter types win over the older ones in WelriRen.ModelWCF.
+    using WelriRen.ModelWCF.ParameterClasses;
+
     /// <summary>
     /// Every operation returns an EspOperationResult and hands its payload back through an out
     /// parameter, so a new operation should keep that shape.

@@ -154,12 +154,12 @@ namespace WelriRen.ModelWCF.ParameterClasses
         public Guid CustomerId { get; set; }
 
         [DataMember]
-        public WelriRen.Model.File ReportFile { get; set; }
+        public WelriRen.ModelWCF.File ReportFile { get; set; }
 
         /// <summary>
         /// The arguments are stored without checks, so a null report file passes through unchanged.
         /// </summary>
-        public UploadErrorReportParameter(Guid customerId, WelriRen.Model.File reportFile)
+        public UploadErrorReportParameter(Guid customerId, WelriRen.ModelWCF.File reportFile)
         {
             CustomerId = customerId;
             ReportFile = reportFile;
@@ -191,9 +191,9 @@ namespace WelriRen.ModelWCF.ParameterClasses
         public Guid CustomerId { get; set; }
 
         [DataMember]
-        public WelriRen.Model.File ReportFile { get; set; }
+        public WelriRen.ModelWCF.File ReportFile { get; set; }
 
-        public UploadDatabaseIntegrityErrorParameter(Guid customerId, WelriRen.Model.File reportFile)
+        public UploadDatabaseIntegrityErrorParameter(Guid customerId, WelriRen.ModelWCF.File reportFile)
         {
             CustomerId = customerId;
             ReportFile = reportFile;

@@ -1,4 +1,3 @@
-using WelriRen.ModelWCF.Common;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

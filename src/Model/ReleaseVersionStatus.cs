@@ -1,0 +1,23 @@
+namespace WelriRen.Model
+{
+    /// <summary>
+    /// Defines the state of a release version
+    /// </summary>
+    public enum ReleaseVersionStatus
+    {
+        /// <summary>
+        /// Version has been created
+        /// </summary>
+        New = 0,
+
+        /// <summary>
+        /// Version is released
+        /// </summary>
+        Released = 10,
+
+        /// <summary>
+        /// Version deleted
+        /// </summary>
+        Deleted = 99
+    }
+}
