@@ -30,9 +30,7 @@ namespace WelriRen.Helpers
         {
             try
             {
-                // This looks the member up on UserClaim rather than on T, so it only resolves for
-                // values whose name exists there.
-                return ((CategoryAttribute)typeof(UserClaim).GetMember(claim.ToString())[0].GetCustomAttributes(typeof(CategoryAttribute), false)[0]).Category;
+                return ((CategoryAttribute)typeof(T).GetMember(claim.ToString())[0].GetCustomAttributes(typeof(CategoryAttribute), false)[0]).Category;
             }
             catch
             {

@@ -22,9 +22,7 @@ namespace WelriRen.Interface.MaintenanceTasks
 
         public RemoveFilesFromErrorsWithManyReports()
         {
-            // This sets the same JobType as CleanupLogOfArchivedErrors, so any dispatch on JobType
-            // treats these two identically.
-            JobType = MaintenanceJob.CleanupLogOfArchivedErrors;
+            JobType = MaintenanceJob.RemoveFilesFromErrorsWithManyReports;
             TaskDescription = "Cleanup Logs from achrived entries";
         }
     }

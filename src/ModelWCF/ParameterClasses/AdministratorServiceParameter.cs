@@ -582,10 +582,7 @@ namespace WelriRen.ModelWCF.ParameterClasses
         [DataMember]
         public string ScriptCode { get; set; }
 
-        /// <summary>
-        /// This has no DataMember attribute, so it is not serialized and always arrives empty on
-        /// the other side.
-        /// </summary>
+        [DataMember]
         public string ScriptChangeComment { get; set; }
     }
 
