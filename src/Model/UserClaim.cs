@@ -167,7 +167,7 @@ namespace WelriRen.Model
         /// Berechtigung für den Zugriff auf den Support.
         /// </summary>
         [Category("Support")]
-        UseSupportTasks = 97,
+        UseSupportTasks = 99,
         #endregion
         #region Support Children
         /// <summary>
@@ -492,7 +492,7 @@ namespace WelriRen.Model
         /// Berechtigung für den Aufgabenstatus "Rückfrage an Kunde".
         /// </summary>
         [Category("Status")]
-        SetStatusUserActionRequired = 380,
+        SetStatusUserActionRequired = 373,
 
         /// <summary>
         /// Berechtigung für den Aufgabenstatus "Fertig".

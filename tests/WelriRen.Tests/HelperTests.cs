@@ -29,6 +29,9 @@ namespace WelriRen.Tests
         public void CategoryAndTypesAreReadFromTheValuesOwnEnum()
         {
             Assert.Equal("ErrorReports", UserClaim.SubmitErrorReport.GetCategory());
+            Assert.Equal("Support", UserClaim.UseSupportTasks.GetCategory());
+            Assert.Equal("Status", UserClaim.SetStatusUserActionRequired.GetCategory());
+            Assert.Equal(Enum.GetNames<UserClaim>().Length, Enum.GetValues<UserClaim>().Distinct().Count());
             Assert.Equal("3. Finished", ApplicationErrorStatus.Fixed.GetCategory());
             Assert.Equal("Uncategorized", TaskHistoryType.Create.GetCategory());
 
