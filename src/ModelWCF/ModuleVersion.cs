@@ -154,18 +154,18 @@ namespace WelriRen.ModelWCF
 
 				default:
 					{
-						// Side effect: turns an unset build into 0 on the instance itself, so
-						// later comparisons see 0 instead of -1.
-						if (_build == -1)
-							_build = 0;
+						// An unset build or revision prints as 0; the instance keeps -1.
+						int build = _build, revision = _revision;
+						if (build == -1)
+							build = 0;
 
 						if (fieldCount == 3)
-							return _major.ToString("000") + "." + _minor.ToString("000") + "." + _build.ToString("000");
-						if (_revision == -1)
-							_revision = 0;
+							return _major.ToString("000") + "." + _minor.ToString("000") + "." + build.ToString("000");
+						if (revision == -1)
+							revision = 0;
 
 						if (fieldCount == 4)
-							return _major.ToString("000") + "." + _minor.ToString("000") + "." + _build.ToString("000") + "." + _revision.ToString("000");
+							return _major.ToString("000") + "." + _minor.ToString("000") + "." + build.ToString("000") + "." + revision.ToString("000");
 					}
 
 					break;
@@ -183,16 +183,17 @@ namespace WelriRen.ModelWCF
 
 		public int ToEspVersionInt()
 		{
-			if (Major == -1)
-				Major = 1;
-			if (Minor == -1)
-				Minor = 0;
-			if (Build == -1)
-				Build = 0;
-			if (Revision == -1)
-				Revision = 0;
+			int major = Major, minor = Minor, build = Build, revision = Revision;
+			if (major == -1)
+				major = 1;
+			if (minor == -1)
+				minor = 0;
+			if (build == -1)
+				build = 0;
+			if (revision == -1)
+				revision = 0;
 
-			return int.Parse($"{Major:00}{Minor:00}{Build:00}{Revision:000}");
+			return int.Parse($"{major:00}{minor:00}{build:00}{revision:000}");
 		}
 
 		/// <summary>
@@ -415,7 +416,7 @@ namespace WelriRen.ModelWCF
 		{
 			try
 			{
-				string strVersion = versionInt.ToString();
+				string strVersion = versionInt.ToString("D9");
 				//Revision berechnen
 				string revStr = strVersion.Substring(strVersion.Length - 3, 3);
 				Revision = int.TryParse(revStr, out int rev) ? rev : 0;

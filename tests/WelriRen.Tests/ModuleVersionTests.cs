@@ -78,6 +78,7 @@ namespace WelriRen.Tests
             Assert.Equal(10203004, new ModuleVersion("1.2.3.4").ToEspVersionInt());
             Assert.Equal(20500000, new ModuleVersion("2.5").ToEspVersionInt());
             Assert.Equal(new ModuleVersion("1.2.3.4"), new ModuleVersion(10203004));
+            Assert.Equal(new ModuleVersion("0.5.1.2"), new ModuleVersion(new ModuleVersion("0.5.1.2").ToEspVersionInt()));
         }
     }
 }
