@@ -30,9 +30,15 @@ namespace WelriRen.Model
         public HttpClientCredentialType ClientCredentialType { get; set; }
 
         /// <summary>
-        /// Interface-typed member; the serializer needs a known concrete type to send it.
+        /// Interface-typed member; it is sent as the user name, password and domain of its NetworkCredential.
         /// </summary>
-        [DataMember]
         public ICredentials WebProxyCredentials { get; set; }
+
+        [DataMember(Name = nameof(WebProxyCredentials))]
+        private string[] WebProxyCredentialParts
+        {
+            get { var credential = (NetworkCredential)WebProxyCredentials; return credential == null ? null : new[] { credential.UserName, credential.Password, credential.Domain }; }
+            set { WebProxyCredentials = value == null ? null : new NetworkCredential(value[0], value[1], value[2]); }
+        }
     }
 }

@@ -100,6 +100,7 @@ namespace WelriRen.ModelWCF
         [DataMember]
         public string ScriptCode { get; set; }
 
+        [DataMember]
         public string ScriptChangeComment { get; set; }
     }
 

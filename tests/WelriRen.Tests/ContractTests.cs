@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Runtime.Serialization;
 using System.ServiceModel.Description;
+using WelriRen.Interface;
 using WelriRen.Interface.WcfServerInterfaces;
 using WelriRen.Model;
 using WelriRen.ModelWCF;
@@ -65,6 +67,26 @@ namespace WelriRen.Tests
             var received = Wire.RoundTrip(new WelriRen.ModelWCF.ParameterClasses.UploadEditedScriptToRequestParameter { ScriptCode = "x = 1", ScriptChangeComment = "Fixed rounding" });
 
             Assert.Equal("Fixed rounding", received.ScriptChangeComment);
+            Assert.Equal("Fixed rounding", Wire.RoundTrip(new WelriRen.ModelWCF.UploadEditedScriptToRequestParameter { ScriptChangeComment = "Fixed rounding" }).ScriptChangeComment);
+        }
+
+        [Fact]
+        public void EveryMaintenanceTaskNamesItsOwnJobType()
+        {
+            var jobTypes = typeof(IMaintenanceTask).Assembly.GetTypes().Where(t => t.IsClass && typeof(IMaintenanceTask).IsAssignableFrom(t))
+                .Select(t => ((IMaintenanceTask)Activator.CreateInstance(t)).JobType).ToList();
+
+            Assert.Equal(6, jobTypes.Count);
+            Assert.Equal(jobTypes.Count, jobTypes.Distinct().Count());
+        }
+
+        [Fact]
+        public void ProxySettingsCrossTheWireWithTheirCredentials()
+        {
+            var received = Wire.RoundTrip(new ProxySettings { WebProxyCredentials = new NetworkCredential("proxyuser", "pw", "corp") });
+
+            var credential = Assert.IsType<NetworkCredential>(received.WebProxyCredentials);
+            Assert.Equal(("proxyuser", "pw", "corp"), (credential.UserName, credential.Password, credential.Domain));
         }
 
         [Fact]
