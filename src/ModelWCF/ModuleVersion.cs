@@ -111,15 +111,14 @@ namespace WelriRen.ModelWCF
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			if (!(obj is ModuleVersion))
+			if (!(obj is ModuleVersion version))
 				return false;
-			ModuleVersion version = (ModuleVersion)obj;
 			return _major == version.Major && _minor == version.Minor && _build == version.Build && _revision == version.Revision;
 		}
 
 		public override int GetHashCode()
 		{
-			return (0 | ((_major & 15) << 28) | ((_minor & 255) << 20) | ((_build & 255) << 12) | (_revision & 4095));
+			return ((_major & 15) << 28) | ((_minor & 255) << 20) | ((_build & 255) << 12) | (_revision & 4095);
 		}
 
 		/// <summary>
@@ -269,43 +268,41 @@ namespace WelriRen.ModelWCF
 
 			_build = -1;
 			_revision = -1;
-			char[] separator = new char[] { '.' };
 			// Accepts two to four dot-separated parts. Non-numeric parts throw from int.Parse.
-			string[] array = version.Split(separator);
-			int num = array.Length;
-			if (num < 2 || num > 4)
+			string[] parts = version.Split('.');
+			int partCount = parts.Length;
+			if (partCount < 2 || partCount > 4)
 			{
 				throw new ArgumentException("Arg_VersionString");
 			}
-			_major = int.Parse(array[0], CultureInfo.InvariantCulture);
+			_major = int.Parse(parts[0], CultureInfo.InvariantCulture);
 			if (_major < 0)
 			{
 				throw new ArgumentOutOfRangeException("version", "ArgumentOutOfRange_Version");
 			}
-			_minor = int.Parse(array[1], CultureInfo.InvariantCulture);
+			_minor = int.Parse(parts[1], CultureInfo.InvariantCulture);
 			if (_minor < 0)
 			{
 				throw new ArgumentOutOfRangeException("version", "ArgumentOutOfRange_Version");
 			}
 			// Counts down the remaining parts to decide whether build and then revision are
 			// present.
-			if ((num -= 2) > 0)
+			if ((partCount -= 2) > 0)
 			{
-				_build = int.Parse(array[2], CultureInfo.InvariantCulture);
+				_build = int.Parse(parts[2], CultureInfo.InvariantCulture);
 				if (_build < 0)
 				{
 					throw new ArgumentOutOfRangeException("build", "ArgumentOutOfRange_Version");
 				}
-				if (--num > 0)
+				if (--partCount > 0)
 				{
-					_revision = int.Parse(array[3], CultureInfo.InvariantCulture);
+					_revision = int.Parse(parts[3], CultureInfo.InvariantCulture);
 					if (_revision < 0)
 					{
 						throw new ArgumentOutOfRangeException("revision", "ArgumentOutOfRange_Version");
 					}
 				}
 			}
-			return;
 		}
 
 		/// <summary>
@@ -331,7 +328,6 @@ namespace WelriRen.ModelWCF
 			}
 			_major = major;
 			_minor = minor;
-			_major = major;
 		}
 
 		/// <summary>
@@ -465,40 +461,39 @@ namespace WelriRen.ModelWCF
 			{
 				return 1;
 			}
-			if (!(version is ModuleVersion))
+			if (!(version is ModuleVersion other))
 			{
 				throw new ArgumentException("Arg_MustBeVersion");
 			}
-			ModuleVersion version2 = (ModuleVersion)version;
-			if (_major != version2.Major)
+			if (_major != other.Major)
 			{
-				if (_major > version2.Major)
+				if (_major > other.Major)
 				{
 					return 1;
 				}
 				return -1;
 			}
-			if (_minor != version2.Minor)
+			if (_minor != other.Minor)
 			{
-				if (_minor > version2.Minor)
+				if (_minor > other.Minor)
 				{
 					return 1;
 				}
 				return -1;
 			}
-			if (_build != version2.Build)
+			if (_build != other.Build)
 			{
-				if (_build > version2.Build)
+				if (_build > other.Build)
 				{
 					return 1;
 				}
 				return -1;
 			}
-			if (_revision == version2.Revision)
+			if (_revision == other.Revision)
 			{
 				return 0;
 			}
-			if (_revision > version2.Revision)
+			if (_revision > other.Revision)
 			{
 				return 1;
 			}
