@@ -82,8 +82,8 @@ namespace WelriRen.ModelWCF
 				FileName = System.IO.Path.GetFileNameWithoutExtension(filePath);
 				FileExtension = System.IO.Path.GetExtension(filePath);
 				FilePath = System.IO.Path.GetDirectoryName(filePath);
-				var vs = GetVersion(filePath);
-				Version = vs != null ? new ModuleVersion(vs) : new ModuleVersion();
+				var version = GetVersion(filePath);
+				Version = version != null ? new ModuleVersion(version) : new ModuleVersion();
 				FileHash = GenerateFileHash(filePath);
 				Created = System.IO.File.GetCreationTime(filePath);
 				Modified = System.IO.File.GetLastWriteTime(filePath);
@@ -114,8 +114,7 @@ namespace WelriRen.ModelWCF
 						var matchingVersion = Regex.Match(fileVersion, @"^(\d{1,10}\.){2,3}(\d{1,10})")?.Value;
 						if (string.IsNullOrWhiteSpace(matchingVersion))
 							return null;
-						Version version = new Version(matchingVersion);
-						return version;
+						return new Version(matchingVersion);
 					}
 				}
 
@@ -135,11 +134,9 @@ namespace WelriRen.ModelWCF
 			if (!System.IO.File.Exists(filePath))
 				return null;
 
-			string result;
 			using (var md5 = MD5.Create())
 				using (var stream = System.IO.File.OpenRead(filePath))
-					result = BitConverter.ToString(md5.ComputeHash(stream)).Replace("-", "").ToLowerInvariant();
-			return result;
+					return BitConverter.ToString(md5.ComputeHash(stream)).Replace("-", "").ToLowerInvariant();
 		}
 	}
 }
