@@ -18,10 +18,6 @@ namespace WelriRen.Model
 
     public class SystemTaskAttributeAttribute : Attribute
     {
-        public SystemTaskAttributeAttribute() : base()
-        {
-
-        }
     }
 
     public class CssClassAttribute : Attribute
